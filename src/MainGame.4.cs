@@ -2655,6 +2655,7 @@ namespace EncryptedCharms
 			this.Name = "MainGame";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "MainGame";
+			this.Load += new System.EventHandler(this.MainGame_Load);
 			this.tabPage3.ResumeLayout(false);
 			this.tabPage3.PerformLayout();
 			this.tableLayoutPanelSci.ResumeLayout(false);

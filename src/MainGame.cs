@@ -506,6 +506,16 @@ namespace EncryptedCharms
             panelVillagerStats.Visible = false;
         }
 
+        //Label update delegates, used to re-post a label write to the UI thread
+        private delegate void updateLabelCropsNumDelegate(double cropsNum1);
+        private delegate void updateLabelCropsRateDelegate(double cropsRate1);
+        private delegate void updateLabelBerriesNumDelegate(double berriesNum1);
+        private delegate void updateLabelBerriesRateDelegate(double berriesRate1);
+        private delegate void updateLabelWoodNumDelegate(double woodNum1);
+        private delegate void updateLabelWoodRateDelegate(double woodRate1);
+        private delegate void updateLabelStonesNumDelegate(double stonesNum1);
+        private delegate void updateLabelStonesRateDelegate(double stonesRate1);
+
         //Crops
         public double cropsNum
         {
@@ -747,8 +757,7 @@ namespace EncryptedCharms
         private void addPlayer()
         {
             DiceRolls.Rolls.RollD20();
-            // The value is used as an index into 20-entry name lists, so rndNum20 must fall in
-            // 0–19 or the lookup throws IndexOutOfRangeException.
+            // rndNum20 falls in 1–20, so the roll less one indexes the 20-entry name lists.
             newRnd20First = DiceRolls.Rolls.rndNum20;
             string[] firstList = { "Bjorn", "Bjork", "Cellar", "Pickelberyl", "Angus", "Spork", "Porkchop",
                 "Saltina","Agnes", "Pinkamena", "Clint", "Penelope","Genki", "Brudley", "Denkyu",
@@ -798,8 +807,8 @@ namespace EncryptedCharms
 
             //Add player into DataGrid
             this.villagersBindingSource.Add(new Villagers2.Villagers(
-                firstList[newRnd20First],
-                surList[newRnd20Sur],
+                firstList[newRnd20First - 1],
+                surList[newRnd20Sur - 1],
                 tempMagicUser, tempHpBonus, tempDmgBonus, tempLevel, tempXp, tempJob));
 
             // This is set after each add so that grid rows keep a fixed height as villagers join.

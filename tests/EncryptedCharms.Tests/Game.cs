@@ -1,0 +1,73 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
+using EncryptedCharms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace EncryptedCharms.Tests
+{
+    /// <summary>
+    /// A real game window, shown as Program shows it, with the clicks and reads a player makes.
+    /// </summary>
+    sealed class Game : IDisposable
+    {
+        public readonly MainGame Form = new MainGame();
+
+        public Game()
+        {
+            Form.Show();
+        }
+
+        /// <summary>
+        /// Finds a control of the window by its Name.
+        /// </summary>
+        public T Get<T>(string name) where T : Control
+        {
+            return (T)Form.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// Reads the text of a label or button.
+        /// </summary>
+        public string Text(string name)
+        {
+            return Get<Control>(name).Text;
+        }
+
+        /// <summary>
+        /// Opens the tab that holds the button, as a player would, then clicks it; fails when the
+        /// player could not click it.
+        /// </summary>
+        public void Click(string name)
+        {
+            var button = Get<Button>(name);
+            for (Control c = button; c != null; c = c.Parent)
+            {
+                if (c is TabPage page)
+                {
+                    ((TabControl)page.Parent).SelectedTab = page;
+                }
+            }
+            Assert.True(button.Visible && button.Enabled, name + " cannot be clicked");
+            button.PerformClick();
+        }
+
+        /// <summary>
+        /// Runs the fast timer's tick the given number of times.
+        /// </summary>
+        public void Tick(int times = 1)
+        {
+            for (int i = 0; i < times; i++)
+            {
+                Form.myTimer_Tick(null, EventArgs.Empty);
+            }
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
+        }
+    }
+}
