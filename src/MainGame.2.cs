@@ -910,7 +910,9 @@ namespace EncryptedCharms
 
         private void menuItemNew_Click(object sender, EventArgs e)
         {
-
+            // A new game replaces this one, as GameOver's Yes does.
+            new MainGame().Show();
+            Dispose(true);
         }
 
         private void menuItemExit_Click(object sender, EventArgs e)

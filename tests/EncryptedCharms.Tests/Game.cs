@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using EncryptedCharms;
@@ -52,6 +53,15 @@ namespace EncryptedCharms.Tests
             }
             Assert.True(button.Visible && button.Enabled, name + " cannot be clicked");
             button.PerformClick();
+        }
+
+        /// <summary>
+        /// Finds an item of the window's menu by its text.
+        /// </summary>
+        public MenuItem Menu(string text)
+        {
+            var items = Form.Menu.MenuItems.Cast<MenuItem>();
+            return items.Concat(items.SelectMany(m => m.MenuItems.Cast<MenuItem>())).First(m => m.Text == text);
         }
 
         /// <summary>
