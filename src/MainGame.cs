@@ -141,9 +141,9 @@ namespace EncryptedCharms
         public string logRunning;
         public string logFull;
 
-        //Saved game files
-        private string inputFile = "C:\\Users\\jdoe\\Documents\\Visual Studio 2015\\Projects\\EncryptedCharms\\EncryptedCharms\\bin\\Debug\\SavedGame.txt";
-        private string outputFile = "C:\\Users\\jdoe\\Documents\\Visual Studio 2015\\Projects\\EncryptedCharms\\EncryptedCharms\\bin\\Debug\\SavedGame2.txt";
+        //Saved game files, in the working folder
+        private string inputFile = "SavedGame.txt";
+        private string outputFile = "SavedGame2.txt";
 
         //LABEL IN LOG
         public Label labelLogTab;

@@ -75,6 +75,42 @@ namespace EncryptedCharms.Tests
             }
         }
 
+        /// <summary>
+        /// Makes the Stone Axe and learns Woodcutting, which shows the wood buildings.
+        /// </summary>
+        public void LearnWoodcutting()
+        {
+            Form.woodNum = 100;
+            Form.stonesNum = 50;
+            Click("button1");
+            Click("buttonStoneAxe");
+            Tick();
+            Click("buttonWoodcutting");
+        }
+
+        /// <summary>
+        /// Learns Agriculture, which shows the farmer's job buttons.
+        /// </summary>
+        public void LearnAgriculture()
+        {
+            Form.cropsNum = 140;
+            Tick();
+            Click("buttonAgri");
+        }
+
+        /// <summary>
+        /// Runs the message loop, and with it the game's timers, until done holds or 10 s pass.
+        /// </summary>
+        public void RunUntil(Func<bool> done)
+        {
+            var end = DateTime.Now.AddSeconds(10);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
         public void Dispose()
         {
             Form.Dispose();

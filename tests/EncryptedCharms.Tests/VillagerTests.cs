@@ -45,9 +45,7 @@ namespace EncryptedCharms.Tests
             using (var game = new Game())
             {
                 game.Click("button1");
-                game.Form.cropsNum = 140;
-                game.Tick();
-                game.Click("buttonAgri");
+                game.LearnAgriculture();
                 game.Tick();
                 game.Click("buttonFarmerAdd");
                 var row = game.Get<DataGridView>("dataGridView1").Rows[0];

@@ -1,0 +1,43 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace EncryptedCharms.Tests
+{
+    public class SaveTests
+    {
+        [Fact]
+        public void LoadRestoresTheSavedVillagerCountsFromAnEncryptedFile()
+        {
+            using (var game = new Game())
+            {
+                // Two villagers, one of them farming: 2 in all, 1 free.
+                game.Click("button1");
+                game.LearnAgriculture();
+                game.Tick();
+                game.Click("buttonFarmerAdd");
+                game.LearnWoodcutting();
+                game.Form.woodNum = 300;
+                game.Tick();
+                game.Click("buttonThatchHut");
+                var grid = game.Get<DataGridView>("dataGridView1");
+                game.RunUntil(() => grid.Rows.Count == 2);
+                game.Tick();
+                Assert.Equal("2", game.Text("labelTotalPlayersNum"));
+                Assert.Equal("1", game.Text("labelAvailableNum"));
+
+                game.Menu("Save").PerformClick();
+                game.Click("buttonSellHut");
+                game.Tick();
+                Assert.Equal("1", game.Text("labelTotalPlayersNum"));
+                Assert.Equal("0", game.Text("labelAvailableNum"));
+
+                game.Menu("Load").PerformClick();
+                game.Tick();
+                Assert.Equal("2", game.Text("labelTotalPlayersNum"));
+                Assert.Equal("1", game.Text("labelAvailableNum"));
+                Assert.DoesNotContain(File.ReadAllText("SavedGame.txt"), File.ReadAllText("SavedGame2.txt"));
+            }
+        }
+    }
+}
