@@ -1242,6 +1242,7 @@ namespace EncryptedCharms
 
             // relatively low rate adding storage, expansion, so not rare but not abusable either. a counterbalance
             buttonBarn.Text = "Barn (" + Convert.ToString(barnTotal) + ")"; //update button + total display
+            buttonSellBarn.Visible = true; // enable sell button
             this.buttonBarn.Enabled = false; // since wood only needs once click, button disable
         }
 
@@ -1283,6 +1284,7 @@ namespace EncryptedCharms
             // +1:10sec
             medsRate += 0.01;
             buttonMedTent.Text = "Med Tent (" + Convert.ToString(medTentTotal) + ")"; //update button + total display
+            buttonSellMedTent.Visible = true; // enable sell button
             this.buttonMedTent.Enabled = false; // reduce spam, have to increment btn count
         }
 
@@ -1325,6 +1327,8 @@ namespace EncryptedCharms
             buttonMine.Text = "Mine (" + Convert.ToString(mineTotal) + ")";
             labelTorchNum.Text = Convert.ToString(torchNum);
             this.buttonMine.Enabled = false; // since wood only needs once click, button disable
+            buttonSellMine.Visible = true; // enable sell button
+            this.buttonSellMine.Enabled = true;
 
             /* UNLOCKS */
             panelIron.Visible = true;

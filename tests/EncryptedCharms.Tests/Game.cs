@@ -99,6 +99,38 @@ namespace EncryptedCharms.Tests
         }
 
         /// <summary>
+        /// Learns Archery and Basic Medicine, which show the hunter's buttons and the Medicine.
+        /// </summary>
+        public void LearnBasicMedicine()
+        {
+            LearnWoodcutting();
+            Form.woodNum = 200;
+            Form.berriesTotal = 1000;
+            Form.berriesNum = 150;
+            Form.fursNum = 25;
+            Tick();
+            Click("buttonArchery");
+            Tick();
+            Click("buttonBasicMedicine");
+        }
+
+        /// <summary>
+        /// Hunts until the hunters find a cave, which shows the mine.
+        /// </summary>
+        public void FindCave()
+        {
+            Form.powTotal = 1000;
+            Form.minehit = true;
+            for (int i = 0; i < 40 && !Get<Panel>("panelMine").Visible; i++)
+            {
+                Form.encounter = false;
+                Form.powNum = 100;
+                Tick();
+                Click("buttonHunt");
+            }
+        }
+
+        /// <summary>
         /// Runs the message loop, and with it the game's timers, until done holds or 10 s pass.
         /// </summary>
         public void RunUntil(Func<bool> done)
