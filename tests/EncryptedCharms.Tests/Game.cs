@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using EncryptedCharms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -38,20 +37,28 @@ namespace EncryptedCharms.Tests
         }
 
         /// <summary>
-        /// Opens the tab that holds the button, as a player would, then clicks it; fails when the
-        /// player could not click it.
+        /// Opens the tab that holds the control, as a player would, and tells whether it is shown.
         /// </summary>
-        public void Click(string name)
+        public bool Shown(string name)
         {
-            var button = Get<Button>(name);
-            for (Control c = button; c != null; c = c.Parent)
+            var control = Get<Control>(name);
+            for (Control c = control; c != null; c = c.Parent)
             {
                 if (c is TabPage page)
                 {
                     ((TabControl)page.Parent).SelectedTab = page;
                 }
             }
-            Assert.True(button.Visible && button.Enabled, name + " cannot be clicked");
+            return control.Visible;
+        }
+
+        /// <summary>
+        /// Clicks the button as a player would; fails when the player could not click it.
+        /// </summary>
+        public void Click(string name)
+        {
+            var button = Get<Button>(name);
+            Assert.True(Shown(name) && button.Enabled, name + " cannot be clicked");
             button.PerformClick();
         }
 
@@ -99,11 +106,10 @@ namespace EncryptedCharms.Tests
         }
 
         /// <summary>
-        /// Learns Archery and Basic Medicine, which show the hunter's buttons and the Medicine.
+        /// Learns Archery, then Basic Medicine, which shows the Medicine and the Med Tent.
         /// </summary>
-        public void LearnBasicMedicine()
+        public void LearnArcheryAndMedicine()
         {
-            LearnWoodcutting();
             Form.woodNum = 200;
             Form.berriesTotal = 1000;
             Form.berriesNum = 150;
@@ -121,13 +127,27 @@ namespace EncryptedCharms.Tests
         {
             Form.powTotal = 1000;
             Form.minehit = true;
-            for (int i = 0; i < 40 && !Get<Panel>("panelMine").Visible; i++)
+            for (int i = 0; i < 40 && !Shown("panelMine"); i++)
             {
                 Form.encounter = false;
                 Form.powNum = 100;
                 Tick();
                 Click("buttonHunt");
             }
+        }
+
+        /// <summary>
+        /// Finds a cave and builds a mine in it with a torch and wood.
+        /// </summary>
+        public void BuildMine()
+        {
+            FindCave();
+            Form.minehit = true;
+            Form.torchNum++;
+            Form.woodTotal = 5000;
+            Form.woodNum = 2000;
+            Tick();
+            Click("buttonMine");
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Xunit;
 
@@ -51,11 +52,11 @@ namespace EncryptedCharms.Tests
                 var row = game.Get<DataGridView>("dataGridView1").Rows[0];
                 Assert.Equal("Farmer", row.Cells["Job"].Value);
 
-                game.Form.xpTimer_Tick(null, System.EventArgs.Empty);
+                game.Form.xpTimer_Tick(null, EventArgs.Empty);
                 Assert.Equal(1, row.Cells["Xp"].Value);
                 for (int i = 1; i < 100; i++)
                 {
-                    game.Form.xpTimer_Tick(null, System.EventArgs.Empty);
+                    game.Form.xpTimer_Tick(null, EventArgs.Empty);
                 }
                 Assert.Equal(2, row.Cells["Level"].Value);
                 Assert.Equal(1, row.Cells["Xp"].Value);
@@ -63,6 +64,46 @@ namespace EncryptedCharms.Tests
                 game.Tick();
                 game.Click("buttonFarmerSub");
                 Assert.Equal("None", row.Cells["Job"].Value);
+            }
+        }
+
+        [Fact]
+        public void JobButtonsMoveAVillagerBetweenThePoolAndTheJobAndItsRate()
+        {
+            using (var game = new Game())
+            {
+                game.LearnAgriculture();
+                game.LearnWoodcutting();
+                game.Form.woodNum = 45;
+                game.Click("buttonStonePickaxe");
+                game.Form.stonesNum = 30;
+                game.Tick();
+                game.Click("buttonStonecutting");
+                game.LearnArcheryAndMedicine();
+                game.Form.cropsRate = 0;
+                game.Form.berriesRate = 0;
+
+                var jobs = new[]
+                {
+                    Tuple.Create("Farmer", (Func<double>)(() => game.Form.cropsRate), 0.21),
+                    Tuple.Create("Woodcutter", (Func<double>)(() => game.Form.woodRate), 0.091),
+                    Tuple.Create("Miner", (Func<double>)(() => game.Form.stonesRate), 0.093),
+                    Tuple.Create("Hunter", (Func<double>)(() => game.Form.powRate), 0.022 + 0.12),
+                };
+                foreach (var job in jobs)
+                {
+                    game.Tick();
+                    game.Click("button" + job.Item1 + "Add");
+                    Assert.Equal(job.Item1 + " (1)", game.Text("labelCamp" + job.Item1));
+                    Assert.Equal(job.Item3, job.Item2(), 3);
+                    Assert.Equal(job.Item1, game.Get<DataGridView>("dataGridView1").Rows[0].Cells["Job"].Value);
+                    game.Tick();
+                    Assert.Equal("0", game.Text("labelAvailableNum"));
+                    Assert.False(game.Get<Button>("buttonFarmerAdd").Enabled);
+                    game.Click("button" + job.Item1 + "Sub");
+                    Assert.Equal(job.Item1 + " (0)", game.Text("labelCamp" + job.Item1));
+                    Assert.Equal(0, job.Item2(), 3);
+                }
             }
         }
     }
