@@ -45,15 +45,12 @@ namespace EncryptedCharms.Tests
                 Assert.Equal("Med Tent (0)", game.Text("buttonMedTent"));
 
                 // Mine: 1000 wood and a torch; selling gives both back.
-                game.FindCave();
-                game.Form.torchNum = 1;
-                game.Form.woodNum = 1000;
-                game.Tick();
-                game.Click("buttonMine");
+                game.BuildMine();
                 Assert.Equal(0, game.Form.torchNum);
+                Assert.Equal(1000, game.Form.woodNum, 2);
                 game.Click("buttonSellMine");
                 Assert.Equal(1, game.Form.torchNum);
-                Assert.Equal(1000, game.Form.woodNum, 2);
+                Assert.Equal(2000, game.Form.woodNum, 2);
                 Assert.Equal("Mine (0)", game.Text("buttonMine"));
             }
         }
