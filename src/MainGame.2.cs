@@ -288,8 +288,10 @@ namespace EncryptedCharms
             labelAvailableNum.Text = Convert.ToString(jobPool);
             // game is no longer "won", aka game timer is not running/until initClick (partial win condition) (not important, i know)
             // when game starts, game will decrement berries/etc by percentage of start of game decrease (per tick)
-            if (gameStart = (initClick == 10))
+            // The drain is set once, on the first tick after the tenth click; later bonuses stay.
+            if (gameStart && initClick >= 10)
             {
+                gameStart = false;
                 berriesRate = totalPlayers * -0.02;
                 cropsRate = totalPlayers * -0.15;
             }
@@ -521,8 +523,8 @@ namespace EncryptedCharms
             // show med tent only after learning basic medicine since you get the meds for it (yeah, chronological sense)
             // wait thats not even a chronological sense. medics dont just spawn out of thin air and then discover basic med by complete accident right after
             // they show up. thats embarrassing.
-            // Enable med tent after crafting 50 med
-            if (medsNum >= medTentThreshold && medsNum >= 50)
+            // Enable med tent after crafting 50 med, with the wood it costs
+            if (woodNum >= medTentThreshold && medsNum >= 50)
             {
                 buttonMedTent.Enabled = true;
             }
@@ -536,8 +538,8 @@ namespace EncryptedCharms
                 panelSawmill.Visible = true;
             }
 
-            // enable saw mill after sufficent wood
-            if (woodNum >= sawmillThreshold)
+            // enable saw mill after sufficent stones, which pay for it
+            if (stonesNum >= sawmillThreshold)
             {
                 buttonSawmill.Enabled = true;
             }

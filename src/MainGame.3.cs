@@ -221,14 +221,14 @@ namespace EncryptedCharms
             }
         }
         /// <summary>
-        /// Removing a worker only checks that jobPool is below totalPlayers. It does not check this
-        /// job's own count, so it can go below zero if another job holds the assigned villagers.
+        /// Removing a worker needs one in this job, so a click after the last one has gone
+        /// changes nothing.
         /// </summary>
         private void buttonFarmerSub_Click(object sender, EventArgs e)
         {
             GameOver();
 
-            if (jobPool < totalPlayers)
+            if (jobPool < totalPlayers && jobFarmer > 0)
             {
                 jobFarmer--;
                 jobPool++;
@@ -278,7 +278,7 @@ namespace EncryptedCharms
         {
             GameOver();
 
-            if (jobPool < totalPlayers)
+            if (jobPool < totalPlayers && jobWoodcutter > 0)
             {
                 jobWoodcutter--;
                 jobPool++;
@@ -331,7 +331,7 @@ namespace EncryptedCharms
         {
             GameOver();
 
-            if (jobPool < totalPlayers)
+            if (jobPool < totalPlayers && jobMiner > 0)
             {
                 jobMiner--;
                 jobPool++;
@@ -387,7 +387,7 @@ namespace EncryptedCharms
         {
             GameOver();
 
-            if (jobPool < totalPlayers)
+            if (jobPool < totalPlayers && jobHunter > 0)
             {
                 jobHunter--;
                 jobPool++;
@@ -786,8 +786,16 @@ namespace EncryptedCharms
         private void menuItemLoad_Click(object sender, EventArgs e)
         {
             // Decryption must run first, because it recreates the plain file that the reader opens
-            // next.
-            DecryptFile(inputFile, outputFile);
+            // next. A missing or corrupt save leaves the game as it is.
+            try
+            {
+                DecryptFile(inputFile, outputFile);
+            }
+            catch
+            {
+                MessageBox.Show("Decryption failed!", "Error");
+                return;
+            }
 
             StreamReader sr = new StreamReader("SavedGame.txt");
             string tmpTotalPlayers = sr.ReadLine();
@@ -833,7 +841,7 @@ namespace EncryptedCharms
         }
         /// <summary>
         /// This method has no try/catch, so a missing or corrupt file throws back into the Load
-        /// handler.
+        /// handler. The streams are closed either way.
         /// </summary>
         private void DecryptFile(string inputFile, string outputFile)
         {
@@ -842,21 +850,18 @@ namespace EncryptedCharms
                 UnicodeEncoding UE = new UnicodeEncoding();
                 byte[] key = UE.GetBytes(password);
 
-                FileStream fsCrypt = new FileStream(outputFile, FileMode.Open);
                 RijndaelManaged RMCrypto = new RijndaelManaged();
 
                 // Here the encrypted file is read from outputFile and the plain text is written to
                 // inputFile, which is the reverse of EncryptFile.
-                CryptoStream cs = new CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), CryptoStreamMode.Read);
-                FileStream fsOut = new FileStream(inputFile, FileMode.Create);
-
-                int data;
-                while ((data = cs.ReadByte()) != -1)
-                    fsOut.WriteByte((byte)data);
-
-                fsOut.Close();
-                cs.Close();
-                fsCrypt.Close();
+                using (FileStream fsCrypt = new FileStream(outputFile, FileMode.Open))
+                using (CryptoStream cs = new CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), CryptoStreamMode.Read))
+                using (FileStream fsOut = new FileStream(inputFile, FileMode.Create))
+                {
+                    int data;
+                    while ((data = cs.ReadByte()) != -1)
+                        fsOut.WriteByte((byte)data);
+                }
             }
         }
         /// <summary>

@@ -35,6 +35,9 @@ namespace EncryptedCharms.Tests
                     game.Tick();
                     game.Click("buttonMedicine");
                 }
+                game.Form.woodNum = 49;
+                game.Tick();
+                Assert.False(game.Get<Button>("buttonMedTent").Enabled);
                 game.Form.woodNum = 50;
                 game.Tick();
                 game.Click("buttonMedTent");
@@ -117,6 +120,9 @@ namespace EncryptedCharms.Tests
                 game.Form.woodTotal = 1000;
                 game.Form.stonesTotal = 1000;
                 game.Form.woodNum = 800;
+                game.Form.stonesNum = 799;
+                game.Tick();
+                Assert.False(game.Get<Button>("buttonSawmill").Enabled);
                 game.Form.stonesNum = 800;
                 game.Tick();
                 game.Click("buttonSawmill");

@@ -72,6 +72,30 @@ namespace EncryptedCharms.Tests
         }
 
         /// <summary>
+        /// Clicks the menu item and closes the message box that it opens, as a player clicks OK;
+        /// returns the box's title, or null when no box opened.
+        /// </summary>
+        public string MenuWithBox(string text)
+        {
+            string title = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is MainGame));
+                    if (box != null)
+                    {
+                        title = box.Text;
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                Menu(text).PerformClick();
+            }
+            return title;
+        }
+
+        /// <summary>
         /// Runs the fast timer's tick the given number of times.
         /// </summary>
         public void Tick(int times = 1)
@@ -148,6 +172,20 @@ namespace EncryptedCharms.Tests
             Form.woodNum = 2000;
             Tick();
             Click("buttonMine");
+        }
+
+        /// <summary>
+        /// Builds a thatch hut and waits for the villager that it brings.
+        /// </summary>
+        public void BuildHutAndWaitForItsVillager()
+        {
+            Form.woodNum = 300;
+            Form.cropsNum = 200;
+            Tick();
+            Click("buttonThatchHut");
+            var grid = Get<DataGridView>("dataGridView1");
+            int rows = grid.Rows.Count;
+            RunUntil(() => grid.Rows.Count == rows + 1);
         }
 
         /// <summary>

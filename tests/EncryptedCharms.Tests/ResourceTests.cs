@@ -75,6 +75,10 @@ namespace EncryptedCharms.Tests
                 game.Tick();
                 Assert.Equal("(-1.5/sec)", game.Text("labelCropsRate"));
                 Assert.Equal("(-0.2/sec)", game.Text("labelBerriesRate"));
+                // The drain is set once: the season's change to it stays on later ticks.
+                game.Form.quarterTimer_Tick(null, EventArgs.Empty);
+                game.Tick();
+                Assert.Equal("(-1.7/sec)", game.Text("labelCropsRate"));
                 game.Form.cropsNum = 0;
                 game.Form.berriesNum = 0;
                 game.Tick();

@@ -1,5 +1,4 @@
 using System.IO;
-using System.Windows.Forms;
 using Xunit;
 
 namespace EncryptedCharms.Tests
@@ -17,14 +16,16 @@ namespace EncryptedCharms.Tests
                 game.Tick();
                 game.Click("buttonFarmerAdd");
                 game.LearnWoodcutting();
-                game.Form.woodNum = 300;
-                game.Tick();
-                game.Click("buttonThatchHut");
-                var grid = game.Get<DataGridView>("dataGridView1");
-                game.RunUntil(() => grid.Rows.Count == 2);
+                game.BuildHutAndWaitForItsVillager();
                 game.Tick();
                 Assert.Equal("2", game.Text("labelTotalPlayersNum"));
                 Assert.Equal("1", game.Text("labelAvailableNum"));
+
+                // A corrupt save is refused and changes nothing; a new save can still replace it.
+                File.WriteAllBytes("SavedGame2.txt", new byte[16]);
+                Assert.Equal("Error", game.MenuWithBox("Load"));
+                game.Tick();
+                Assert.Equal("2", game.Text("labelTotalPlayersNum"));
 
                 game.Menu("Save").PerformClick();
                 game.Click("buttonSellHut");

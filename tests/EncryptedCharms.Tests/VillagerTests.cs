@@ -104,6 +104,20 @@ namespace EncryptedCharms.Tests
                     Assert.Equal(job.Item1 + " (0)", game.Text("labelCamp" + job.Item1));
                     Assert.Equal(0, job.Item2(), 3);
                 }
+
+                // A second villager cuts wood; a quick second click on Farmer's Sub, before the tick
+                // disables it, takes no one from the woodcutters.
+                game.BuildHutAndWaitForItsVillager();
+                game.Tick();
+                game.Click("buttonFarmerAdd");
+                game.Tick();
+                game.Click("buttonWoodcutterAdd");
+                game.Tick();
+                game.Click("buttonFarmerSub");
+                game.Click("buttonFarmerSub");
+                game.Tick();
+                Assert.Equal("Farmer (0)", game.Text("labelCampFarmer"));
+                Assert.Equal("1", game.Text("labelAvailableNum"));
             }
         }
     }
