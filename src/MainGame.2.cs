@@ -94,9 +94,7 @@ namespace EncryptedCharms
                                                                 but doesnt equate to skill modifier (thats npc skill mods below)*/
                     }
                     row.Cells["Xp"].Value = xpValue;
-                    // This writes xpMinerTotal from the woodcutter row. The miner branch below
-                    // overwrites it for any later miner row in the same pass.
-                    xpMinerTotal = xpValue;
+                    xpWoodcutterTotal = xpValue;
                     woodcutterLevelTotal = levelValue;
                 }
                 if (row.Cells["Job"].Value.ToString() == "Miner")
@@ -154,12 +152,12 @@ namespace EncryptedCharms
                 season = 0;
             }
             // if 91 days pass (1 season), season is increased to match array
-            if (daysTotal % 91 == 0)
+            if (daysTotal % 91 == 0 && !gameOver)
             {
                 season++;
             }
             // defining a year so the player wants to know how long they've been playing
-            if (daysTotal % 364 == 0) // the process of using the modulus will define a year
+            if (daysTotal % 364 == 0 && !gameOver) // the process of using the modulus will define a year
             {
                 year++; // increase year variable
                 labelYearNum.Text = Convert.ToString(year); // show the new year
@@ -257,20 +255,20 @@ namespace EncryptedCharms
         {
             // maintick = resource regen
             mainTick++;
+            // dayTick reset at 6 hours
+            if (mainTick % 2184 == 0)
+            {
+                dayTick = 1;
+            }
+            // season tick reset at one year
+            if (mainTick == 8736)
+            {
+                seasonTick = 1;
+            }
             // mainTick wraps to 1 after 8735 ticks.
             if (mainTick == 8736) //reset at one year total
             {
                 mainTick = 1;
-            }
-            // dayTick reset at 6 hours
-            if (mainTick >= 2184)
-            {
-                dayTick = 1;
-            }
-            // season tick reset at 3 months
-            if (mainTick == 8736)
-            {
-                seasonTick = 1;
             }
 
             // Displaying ticks, etc
@@ -1130,6 +1128,7 @@ namespace EncryptedCharms
 
             buttonBerryPatch.Text = "Berry Patch (" + Convert.ToString(berryPatchTotal) + ")"; //update button + total display
             buttonSellBerryPatch.Visible = true;
+            buttonSellBerryPatch.Enabled = true;
             buttonBerryPatch.Enabled = false;
         }
 

@@ -566,8 +566,8 @@ namespace EncryptedCharms
             }
             // The rate is stored per main tick and shown per second. For example, 0.15 per tick is
             // shown as "(1.5/sec)". If timerInt changes, the factor 10 no longer matches.
-            cropsRate1 = Math.Round(cropsRate1, 2);
-            labelCropsRate.Text = "(" + Convert.ToString(cropsRate1 * 10) + "/sec)";
+            cropsRate1 = Math.Round(cropsRate1 * 10, 2);
+            labelCropsRate.Text = "(" + Convert.ToString(cropsRate1) + "/sec)";
         }
 
         //Berries
@@ -616,8 +616,8 @@ namespace EncryptedCharms
                 labelBerriesRate.Invoke(d, new object[] { berriesRate1 });
                 return;
             }
-            berriesRate1 = Math.Round(berriesRate1, 2);
-            labelBerriesRate.Text = "(" + Convert.ToString(berriesRate1 * 10) + "/sec)";
+            berriesRate1 = Math.Round(berriesRate1 * 10, 2);
+            labelBerriesRate.Text = "(" + Convert.ToString(berriesRate1) + "/sec)";
         }
 
         //Wood
@@ -665,8 +665,8 @@ namespace EncryptedCharms
                 labelWoodRate.Invoke(d, new object[] { woodRate1 });
                 return;
             }
-            woodRate1 = Math.Round(woodRate1, 2);
-            labelWoodRate.Text = "(" + Convert.ToString(woodRate1 * 10) + "/sec)";
+            woodRate1 = Math.Round(woodRate1 * 10, 2);
+            labelWoodRate.Text = "(" + Convert.ToString(woodRate1) + "/sec)";
         }
 
         //Stones
@@ -714,8 +714,8 @@ namespace EncryptedCharms
                 labelStonesRate.Invoke(d, new object[] { stonesRate1 });
                 return;
             }
-            stonesRate1 = Math.Round(stonesRate1, 2);
-            labelStonesRate.Text = "(" + Convert.ToString(stonesRate1 * 10) + "/sec)";
+            stonesRate1 = Math.Round(stonesRate1 * 10, 2);
+            labelStonesRate.Text = "(" + Convert.ToString(stonesRate1) + "/sec)";
         }
 
         /// <summary>
