@@ -12,10 +12,9 @@ namespace EncryptedCharms
             {
                 // This reads the fifth column of the first selected row. It throws if that cell's
                 // Value is null.
-                var c = dataGridView1.SelectedRows[0].Cells[4].Value.ToString();
-                labelHpB.Text = Convert.ToString(c);
+                labelHpB.Text = dataGridView1.SelectedRows[0].Cells[4].Value.ToString();
             }
-            var d = 0;
+            var miners = 0;
             // Every row is counted on each click, so the label shows the total number of miners,
             // not a count tied to the selected row.
             foreach (DataGridViewRow row in dataGridView1.Rows)
@@ -24,10 +23,10 @@ namespace EncryptedCharms
                 // ToString throw.
                 if (row.Cells["Job"].Value.ToString() == "Miner")
                 {
-                    d++;
+                    miners++;
                 }
             }
-            labelDmgB.Text = Convert.ToString(d);
+            labelDmgB.Text = Convert.ToString(miners);
         }
 
         // function to decrement total player and job pool
