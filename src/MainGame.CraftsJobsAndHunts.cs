@@ -774,14 +774,14 @@ namespace EncryptedCharms
 
             // The plain save is written and closed before encryption so that all of its contents
             // are flushed to disk first.
-            StreamWriter sw = new StreamWriter("SavedGame.txt");
+            StreamWriter sw = new StreamWriter(saveFile);
             // Only totalPlayers and jobPool are saved, one per line, and Load reads them back in
             // the same order.
             sw.WriteLine(totalPlayers);
             sw.WriteLine(jobPool);
 
             sw.Close();
-            EncryptFile(inputFile, outputFile);
+            EncryptFile(saveFile, encryptedSaveFile);
         }
         private void menuItemLoad_Click(object sender, EventArgs e)
         {
@@ -789,7 +789,7 @@ namespace EncryptedCharms
             // next. A missing or corrupt save leaves the game as it is.
             try
             {
-                DecryptFile(inputFile, outputFile);
+                DecryptFile(saveFile, encryptedSaveFile);
             }
             catch
             {
@@ -797,7 +797,7 @@ namespace EncryptedCharms
                 return;
             }
 
-            StreamReader sr = new StreamReader("SavedGame.txt");
+            StreamReader sr = new StreamReader(saveFile);
             string tmpTotalPlayers = sr.ReadLine();
             string tmpJobPool = sr.ReadLine();
             sr.Close();
@@ -843,25 +843,23 @@ namespace EncryptedCharms
         /// This method has no try/catch, so a missing or corrupt file throws back into the Load
         /// handler. The streams are closed either way.
         /// </summary>
-        private void DecryptFile(string inputFile, string outputFile)
+        private void DecryptFile(string outputFile, string inputFile)
         {
+            string password = @"SAVE_KEY";
+            UnicodeEncoding UE = new UnicodeEncoding();
+            byte[] key = UE.GetBytes(password);
+
+            RijndaelManaged RMCrypto = new RijndaelManaged();
+
+            // Here the encrypted file is read from inputFile and the plain text is written to
+            // outputFile, which is the reverse of EncryptFile.
+            using (FileStream fsCrypt = new FileStream(inputFile, FileMode.Open))
+            using (CryptoStream cs = new CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), CryptoStreamMode.Read))
+            using (FileStream fsOut = new FileStream(outputFile, FileMode.Create))
             {
-                string password = @"SAVE_KEY";
-                UnicodeEncoding UE = new UnicodeEncoding();
-                byte[] key = UE.GetBytes(password);
-
-                RijndaelManaged RMCrypto = new RijndaelManaged();
-
-                // Here the encrypted file is read from outputFile and the plain text is written to
-                // inputFile, which is the reverse of EncryptFile.
-                using (FileStream fsCrypt = new FileStream(outputFile, FileMode.Open))
-                using (CryptoStream cs = new CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), CryptoStreamMode.Read))
-                using (FileStream fsOut = new FileStream(inputFile, FileMode.Create))
-                {
-                    int data;
-                    while ((data = cs.ReadByte()) != -1)
-                        fsOut.WriteByte((byte)data);
-                }
+                int data;
+                while ((data = cs.ReadByte()) != -1)
+                    fsOut.WriteByte((byte)data);
             }
         }
         /// <summary>

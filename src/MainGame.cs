@@ -142,8 +142,8 @@ namespace EncryptedCharms
         public string logFull;
 
         //Saved game files, in the working folder
-        private string inputFile = "SavedGame.txt";
-        private string outputFile = "SavedGame2.txt";
+        private string saveFile = "SavedGame.txt";
+        private string encryptedSaveFile = "SavedGame2.txt";
 
         //LABEL IN LOG
         public Label labelLogTab;
