@@ -624,7 +624,7 @@ namespace EncryptedCharms
 
             // Berries rate
             berriesNum += berriesRate;
-            berriesNum = System.Math.Round(berriesNum, 2);
+            berriesNum = Math.Round(berriesNum, 2);
 
             if (berriesNum < 0)
             {
@@ -652,7 +652,7 @@ namespace EncryptedCharms
 
             // generating stones
             stonesNum += stonesRate;
-            stonesNum = System.Math.Round(stonesNum, 2);
+            stonesNum = Math.Round(stonesNum, 2);
 
             if (stonesNum < 0)
             {
@@ -666,7 +666,7 @@ namespace EncryptedCharms
 
             // generating science
             sciNum += sciRate;
-            sciNum = System.Math.Round(sciNum, 2);
+            sciNum = Math.Round(sciNum, 2);
 
             if (sciNum < 0)
             {
@@ -696,7 +696,7 @@ namespace EncryptedCharms
             medsNum += medsRate;
             // Meds are kept to 3 decimals because the med tent rate of 0.01 is small. Rounding to
             // 2 would keep the same steps, so the extra place only affects the display.
-            medsNum = System.Math.Round(medsNum, 3);
+            medsNum = Math.Round(medsNum, 3);
 
             if (medsNum < 0)
             {
@@ -735,15 +735,15 @@ namespace EncryptedCharms
                 ironNum = ironTotal;
             }
             // ROUNDING TO 2 DECIMAL PLACES!
-            cropsRate = System.Math.Round(cropsRate, 2);
-            berriesRate = System.Math.Round(berriesRate, 2);
-            woodRate = System.Math.Round(woodRate, 2);
-            stonesRate = System.Math.Round(stonesRate, 2);
-            sciRate = System.Math.Round(sciRate, 2);
-            powRate = System.Math.Round(powRate, 2);
-            medsRate = System.Math.Round(medsRate, 2);
-            goldRate = System.Math.Round(goldRate, 2);
-            ironRate = System.Math.Round(ironRate, 2);
+            cropsRate = Math.Round(cropsRate, 2);
+            berriesRate = Math.Round(berriesRate, 2);
+            woodRate = Math.Round(woodRate, 2);
+            stonesRate = Math.Round(stonesRate, 2);
+            sciRate = Math.Round(sciRate, 2);
+            powRate = Math.Round(powRate, 2);
+            medsRate = Math.Round(medsRate, 2);
+            goldRate = Math.Round(goldRate, 2);
+            ironRate = Math.Round(ironRate, 2);
 
             // if jobpool is 0, remove ability to add farmers
             if (jobPool == 0)

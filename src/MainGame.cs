@@ -723,7 +723,7 @@ namespace EncryptedCharms
         /// form, the code after Task.Delay resumes on the UI thread, so the label and property
         /// writes below run on that thread.
         /// </summary>
-        private async System.Threading.Tasks.Task delayedWork()
+        private async Task delayedWork()
         {
             await Task.Delay(5000);
 
