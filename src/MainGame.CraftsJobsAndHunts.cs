@@ -551,7 +551,7 @@ namespace EncryptedCharms
                         panelFightText.Visible = true;
                         labelFightText.Text = "";
                         labelRndNum.Text = "";
-                        labelEnemyDmg.Text = trade2;
+                        labelEnemyDmg.Text = trade2Hint;
                     }
                     if (mineTotal >= 2)
                     {
@@ -570,7 +570,7 @@ namespace EncryptedCharms
                         panelFightText.Visible = true;
                         labelFightText.Text = "";
                         labelRndNum.Text = "";
-                        labelEnemyDmg.Text = trade3;
+                        labelEnemyDmg.Text = trade3Hint;
                     }
                     if (medsNum >= 400)
                     {

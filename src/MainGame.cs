@@ -19,8 +19,8 @@ namespace EncryptedCharms
         private string death = "You have all died!";
         public string artifact = "You have found a strange artifact!";
         private string mineFound = "You have found a cave!";
-        private string trade2 = "You failed to find anyone.\r\nMaybe you need to check below ground...";
-        private string trade3 = "You failed to find anyone.\r\nMaybe if you had more health supplies...";
+        private string trade2Hint = "You failed to find anyone.\r\nMaybe you need to check below ground...";
+        private string trade3Hint = "You failed to find anyone.\r\nMaybe if you had more health supplies...";
         private string blueprintGet = "You have gotten a blueprint!";
         private string caravanFound = "You have found a trade caravan!";
 
